@@ -1,0 +1,344 @@
+namespace BaseballSimulationV2.BaseballDataSetTableAdapters {
+    
+    public partial class TeamsTableAdapter : global::System.ComponentModel.Component {
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+		[global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]
+		public virtual int Insert(global::System.Nullable<short> yearID, string lgID, string teamID, string franchID, string divID, global::System.Nullable<short> Rank, global::System.Nullable<short> G, global::System.Nullable<short> Ghome, global::System.Nullable<short> W, global::System.Nullable<short> L, string DivWin, string WCWin, string LgWin, string WSWin, global::System.Nullable<short> R, global::System.Nullable<short> AB, global::System.Nullable<short> H, global::System.Nullable<short> _2B, global::System.Nullable<short> _3B, global::System.Nullable<short> HR, global::System.Nullable<short> BB, global::System.Nullable<short> SO, global::System.Nullable<short> SB, global::System.Nullable<short> CS, global::System.Nullable<short> HBP, global::System.Nullable<short> SF, global::System.Nullable<short> RA, global::System.Nullable<short> ER, global::System.Nullable<double> ERA, global::System.Nullable<short> CG, global::System.Nullable<short> SHO, global::System.Nullable<short> SV, global::System.Nullable<short> IPouts, global::System.Nullable<short> HA, global::System.Nullable<short> HRA, global::System.Nullable<short> BBA, global::System.Nullable<short> SOA, global::System.Nullable<short> E, global::System.Nullable<short> DP, global::System.Nullable<double> FP, string name, string park, global::System.Nullable<int> attendance, global::System.Nullable<short> BPF, global::System.Nullable<short> PPF, string teamIDBR, string teamIDlahman45, string teamIDretro, global::System.Nullable<decimal> totalRevenue, global::System.Nullable<int> population, global::System.Nullable<int> shareMetro, global::System.Nullable<int> perCapIncome, global::System.Nullable<decimal> CPI) {
+			if ((yearID.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[0].Value = ((short)(yearID.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[0].Value = global::System.DBNull.Value;
+			}
+			if ((lgID == null)) {
+				this.Adapter.InsertCommand.Parameters[1].Value = global::System.DBNull.Value;
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[1].Value = ((string)(lgID));
+			}
+			if ((teamID == null)) {
+				this.Adapter.InsertCommand.Parameters[2].Value = global::System.DBNull.Value;
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[2].Value = ((string)(teamID));
+			}
+			if ((franchID == null)) {
+				this.Adapter.InsertCommand.Parameters[3].Value = global::System.DBNull.Value;
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[3].Value = ((string)(franchID));
+			}
+			if ((divID == null)) {
+				this.Adapter.InsertCommand.Parameters[4].Value = global::System.DBNull.Value;
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[4].Value = ((string)(divID));
+			}
+			if ((Rank.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[5].Value = ((short)(Rank.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[5].Value = global::System.DBNull.Value;
+			}
+			if ((G.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[6].Value = ((short)(G.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[6].Value = global::System.DBNull.Value;
+			}
+			if ((Ghome.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[7].Value = ((short)(Ghome.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[7].Value = global::System.DBNull.Value;
+			}
+			if ((W.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[8].Value = ((short)(W.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[8].Value = global::System.DBNull.Value;
+			}
+			if ((L.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[9].Value = ((short)(L.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[9].Value = global::System.DBNull.Value;
+			}
+			if ((DivWin == null)) {
+				this.Adapter.InsertCommand.Parameters[10].Value = global::System.DBNull.Value;
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[10].Value = ((string)(DivWin));
+			}
+			if ((WCWin == null)) {
+				this.Adapter.InsertCommand.Parameters[11].Value = global::System.DBNull.Value;
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[11].Value = ((string)(WCWin));
+			}
+			if ((LgWin == null)) {
+				this.Adapter.InsertCommand.Parameters[12].Value = global::System.DBNull.Value;
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[12].Value = ((string)(LgWin));
+			}
+			if ((WSWin == null)) {
+				this.Adapter.InsertCommand.Parameters[13].Value = global::System.DBNull.Value;
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[13].Value = ((string)(WSWin));
+			}
+			if ((R.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[14].Value = ((short)(R.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[14].Value = global::System.DBNull.Value;
+			}
+			if ((AB.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[15].Value = ((short)(AB.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[15].Value = global::System.DBNull.Value;
+			}
+			if ((H.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[16].Value = ((short)(H.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[16].Value = global::System.DBNull.Value;
+			}
+			if ((_2B.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[17].Value = ((short)(_2B.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[17].Value = global::System.DBNull.Value;
+			}
+			if ((_3B.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[18].Value = ((short)(_3B.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[18].Value = global::System.DBNull.Value;
+			}
+			if ((HR.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[19].Value = ((short)(HR.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[19].Value = global::System.DBNull.Value;
+			}
+			if ((BB.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[20].Value = ((short)(BB.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[20].Value = global::System.DBNull.Value;
+			}
+			if ((SO.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[21].Value = ((short)(SO.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[21].Value = global::System.DBNull.Value;
+			}
+			if ((SB.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[22].Value = ((short)(SB.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[22].Value = global::System.DBNull.Value;
+			}
+			if ((CS.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[23].Value = ((short)(CS.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[23].Value = global::System.DBNull.Value;
+			}
+			if ((HBP.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[24].Value = ((short)(HBP.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[24].Value = global::System.DBNull.Value;
+			}
+			if ((SF.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[25].Value = ((short)(SF.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[25].Value = global::System.DBNull.Value;
+			}
+			if ((RA.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[26].Value = ((short)(RA.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[26].Value = global::System.DBNull.Value;
+			}
+			if ((ER.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[27].Value = ((short)(ER.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[27].Value = global::System.DBNull.Value;
+			}
+			if ((ERA.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[28].Value = ((double)(ERA.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[28].Value = global::System.DBNull.Value;
+			}
+			if ((CG.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[29].Value = ((short)(CG.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[29].Value = global::System.DBNull.Value;
+			}
+			if ((SHO.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[30].Value = ((short)(SHO.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[30].Value = global::System.DBNull.Value;
+			}
+			if ((SV.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[31].Value = ((short)(SV.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[31].Value = global::System.DBNull.Value;
+			}
+			if ((IPouts.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[32].Value = ((short)(IPouts.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[32].Value = global::System.DBNull.Value;
+			}
+			if ((HA.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[33].Value = ((short)(HA.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[33].Value = global::System.DBNull.Value;
+			}
+			if ((HRA.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[34].Value = ((short)(HRA.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[34].Value = global::System.DBNull.Value;
+			}
+			if ((BBA.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[35].Value = ((short)(BBA.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[35].Value = global::System.DBNull.Value;
+			}
+			if ((SOA.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[36].Value = ((short)(SOA.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[36].Value = global::System.DBNull.Value;
+			}
+			if ((E.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[37].Value = ((short)(E.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[37].Value = global::System.DBNull.Value;
+			}
+			if ((DP.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[38].Value = ((short)(DP.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[38].Value = global::System.DBNull.Value;
+			}
+			if ((FP.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[39].Value = ((double)(FP.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[39].Value = global::System.DBNull.Value;
+			}
+			if ((name == null)) {
+				this.Adapter.InsertCommand.Parameters[40].Value = global::System.DBNull.Value;
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[40].Value = ((string)(name));
+			}
+			if ((park == null)) {
+				this.Adapter.InsertCommand.Parameters[41].Value = global::System.DBNull.Value;
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[41].Value = ((string)(park));
+			}
+			if ((attendance.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[42].Value = ((int)(attendance.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[42].Value = global::System.DBNull.Value;
+			}
+			if ((BPF.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[43].Value = ((short)(BPF.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[43].Value = global::System.DBNull.Value;
+			}
+			if ((PPF.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[44].Value = ((short)(PPF.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[44].Value = global::System.DBNull.Value;
+			}
+			if ((teamIDBR == null)) {
+				this.Adapter.InsertCommand.Parameters[45].Value = global::System.DBNull.Value;
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[45].Value = ((string)(teamIDBR));
+			}
+			if ((teamIDlahman45 == null)) {
+				this.Adapter.InsertCommand.Parameters[46].Value = global::System.DBNull.Value;
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[46].Value = ((string)(teamIDlahman45));
+			}
+			if ((teamIDretro == null)) {
+				this.Adapter.InsertCommand.Parameters[47].Value = global::System.DBNull.Value;
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[47].Value = ((string)(teamIDretro));
+			}
+			if ((totalRevenue.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[48].Value = ((decimal)(totalRevenue.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[48].Value = global::System.DBNull.Value;
+			}
+			if ((population.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[49].Value = ((int)(population.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[49].Value = global::System.DBNull.Value;
+			}
+			if ((shareMetro.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[50].Value = ((int)(shareMetro.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[50].Value = global::System.DBNull.Value;
+			}
+			if ((perCapIncome.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[51].Value = ((int)(perCapIncome.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[51].Value = global::System.DBNull.Value;
+			}
+			if ((CPI.HasValue == true)) {
+				this.Adapter.InsertCommand.Parameters[52].Value = ((decimal)(CPI.Value));
+			}
+			else {
+				this.Adapter.InsertCommand.Parameters[52].Value = global::System.DBNull.Value;
+			}
+			global::System.Data.ConnectionState previousConnectionState = this.Adapter.InsertCommand.Connection.State;
+			if (((this.Adapter.InsertCommand.Connection.State & global::System.Data.ConnectionState.Open) 
+						!= global::System.Data.ConnectionState.Open)) {
+				this.Adapter.InsertCommand.Connection.Open();
+			}
+			int returnValue;
+			try {
+				returnValue = this.Adapter.InsertCommand.ExecuteNonQuery();
+			}
+			finally {
+				if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+					this.Adapter.InsertCommand.Connection.Close();
+				}
+			}
+			return returnValue;
+		}
+    }
+}
