@@ -20,6 +20,40 @@ namespace BaseballSimulationV2 {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class USER_HEADERSDataTable : global::System.Data.TypedTableBase<USER_HEADERSRow> {
             
+            private global::System.Data.DataColumn columnUSERNAME;
+            
+            private global::System.Data.DataColumn columnPASSWORD;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public USER_HEADERSDataTable() {
+                this.TableName = "USER_HEADERS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn USERNAMEColumn {
+                get {
+                    return this.columnUSERNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PASSWORDColumn {
+                get {
+                    return this.columnPASSWORD;
+                }
+            }
+            
+            public event USER_HEADERSRowChangeEventHandler USER_HEADERSRowChanging;
+            
+            public event USER_HEADERSRowChangeEventHandler USER_HEADERSRowChanged;
+            
+            public event USER_HEADERSRowChangeEventHandler USER_HEADERSRowDeleting;
+            
+            public event USER_HEADERSRowChangeEventHandler USER_HEADERSRowDeleted;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnUSERNAME = base.Columns["USERNAME"];

@@ -11,6 +11,443 @@ namespace BaseballSimulationV2 {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class TeamsDataTable : global::System.Data.TypedTableBase<TeamsRow> {
+            
+            private global::System.Data.DataColumn columnyearID;
+            
+            private global::System.Data.DataColumn columnlgID;
+            
+            private global::System.Data.DataColumn columnteamID;
+            
+            private global::System.Data.DataColumn columnfranchID;
+            
+            private global::System.Data.DataColumn columndivID;
+            
+            private global::System.Data.DataColumn columnRank;
+            
+            private global::System.Data.DataColumn columnG;
+            
+            private global::System.Data.DataColumn columnGhome;
+            
+            private global::System.Data.DataColumn columnW;
+            
+            private global::System.Data.DataColumn columnL;
+            
+            private global::System.Data.DataColumn columnDivWin;
+            
+            private global::System.Data.DataColumn columnWCWin;
+            
+            private global::System.Data.DataColumn columnLgWin;
+            
+            private global::System.Data.DataColumn columnWSWin;
+            
+            private global::System.Data.DataColumn columnR;
+            
+            private global::System.Data.DataColumn columnAB;
+            
+            private global::System.Data.DataColumn columnH;
+            
+            private global::System.Data.DataColumn column2B;
+            
+            private global::System.Data.DataColumn column3B;
+            
+            private global::System.Data.DataColumn columnHR;
+            
+            private global::System.Data.DataColumn columnBB;
+            
+            private global::System.Data.DataColumn columnSO;
+            
+            private global::System.Data.DataColumn columnSB;
+            
+            private global::System.Data.DataColumn columnCS;
+            
+            private global::System.Data.DataColumn columnHBP;
+            
+            private global::System.Data.DataColumn columnSF;
+            
+            private global::System.Data.DataColumn columnRA;
+            
+            private global::System.Data.DataColumn columnER;
+            
+            private global::System.Data.DataColumn columnERA;
+            
+            private global::System.Data.DataColumn columnCG;
+            
+            private global::System.Data.DataColumn columnSHO;
+            
+            private global::System.Data.DataColumn columnSV;
+            
+            private global::System.Data.DataColumn columnIPouts;
+            
+            private global::System.Data.DataColumn columnHA;
+            
+            private global::System.Data.DataColumn columnHRA;
+            
+            private global::System.Data.DataColumn columnBBA;
+            
+            private global::System.Data.DataColumn columnSOA;
+            
+            private global::System.Data.DataColumn columnE;
+            
+            private global::System.Data.DataColumn columnDP;
+            
+            private global::System.Data.DataColumn columnFP;
+            
+            private global::System.Data.DataColumn columnname;
+            
+            private global::System.Data.DataColumn columnpark;
+            
+            private global::System.Data.DataColumn columnattendance;
+            
+            private global::System.Data.DataColumn columnBPF;
+            
+            private global::System.Data.DataColumn columnPPF;
+            
+            private global::System.Data.DataColumn columnteamIDBR;
+            
+            private global::System.Data.DataColumn columnteamIDlahman45;
+            
+            private global::System.Data.DataColumn columnteamIDretro;
+            
+            private global::System.Data.DataColumn columntotalRevenue;
+            
+            private global::System.Data.DataColumn columnpopulation;
+            
+            private global::System.Data.DataColumn columnshareMetro;
+            
+            private global::System.Data.DataColumn columnperCapIncome;
+            
+            private global::System.Data.DataColumn columnCPI;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TeamsDataTable() {
+                this.TableName = "Teams";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn franchIDColumn {
+                get {
+                    return this.columnfranchID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn divIDColumn {
+                get {
+                    return this.columndivID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RankColumn {
+                get {
+                    return this.columnRank;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GColumn {
+                get {
+                    return this.columnG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GhomeColumn {
+                get {
+                    return this.columnGhome;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WColumn {
+                get {
+                    return this.columnW;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LColumn {
+                get {
+                    return this.columnL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DivWinColumn {
+                get {
+                    return this.columnDivWin;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WCWinColumn {
+                get {
+                    return this.columnWCWin;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LgWinColumn {
+                get {
+                    return this.columnLgWin;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WSWinColumn {
+                get {
+                    return this.columnWSWin;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RColumn {
+                get {
+                    return this.columnR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ABColumn {
+                get {
+                    return this.columnAB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HColumn {
+                get {
+                    return this.columnH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _2BColumn {
+                get {
+                    return this.column2B;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _3BColumn {
+                get {
+                    return this.column3B;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HRColumn {
+                get {
+                    return this.columnHR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BBColumn {
+                get {
+                    return this.columnBB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SOColumn {
+                get {
+                    return this.columnSO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SBColumn {
+                get {
+                    return this.columnSB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CSColumn {
+                get {
+                    return this.columnCS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HBPColumn {
+                get {
+                    return this.columnHBP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SFColumn {
+                get {
+                    return this.columnSF;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RAColumn {
+                get {
+                    return this.columnRA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ERColumn {
+                get {
+                    return this.columnER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ERAColumn {
+                get {
+                    return this.columnERA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CGColumn {
+                get {
+                    return this.columnCG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SHOColumn {
+                get {
+                    return this.columnSHO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SVColumn {
+                get {
+                    return this.columnSV;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IPoutsColumn {
+                get {
+                    return this.columnIPouts;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HAColumn {
+                get {
+                    return this.columnHA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HRAColumn {
+                get {
+                    return this.columnHRA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BBAColumn {
+                get {
+                    return this.columnBBA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SOAColumn {
+                get {
+                    return this.columnSOA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EColumn {
+                get {
+                    return this.columnE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DPColumn {
+                get {
+                    return this.columnDP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FPColumn {
+                get {
+                    return this.columnFP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nameColumn {
+                get {
+                    return this.columnname;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn parkColumn {
+                get {
+                    return this.columnpark;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn attendanceColumn {
+                get {
+                    return this.columnattendance;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BPFColumn {
+                get {
+                    return this.columnBPF;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PPFColumn {
+                get {
+                    return this.columnPPF;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn teamIDBRColumn {
+                get {
+                    return this.columnteamIDBR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn teamIDlahman45Column {
+                get {
+                    return this.columnteamIDlahman45;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn teamIDretroColumn {
+                get {
+                    return this.columnteamIDretro;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn totalRevenueColumn {
+                get {
+                    return this.columntotalRevenue;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn populationColumn {
                 get {
@@ -654,6 +1091,76 @@ namespace BaseballSimulationV2 {
             public event Get_Available_PlayersRowChangeEventHandler Get_Available_PlayersRowChanging;
             
             public event Get_Available_PlayersRowChangeEventHandler Get_Available_PlayersRowChanged;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnnameFirst = base.Columns["nameFirst"];
+                this.columnnameLast = base.Columns["nameLast"];
+                this.columnplayerID = base.Columns["playerID"];
+                this.columnSingles = base.Columns["Singles"];
+                this.column2B = base.Columns["2B"];
+                this.column3B = base.Columns["3B"];
+                this.columnHR = base.Columns["HR"];
+                this.columnSlugging = base.Columns["Slugging"];
+                this.columnTB = base.Columns["TB"];
+                this.columnAB = base.Columns["AB"];
+                this.columnOBP = base.Columns["OBP"];
+                this.columnBB = base.Columns["BB"];
+                this.columnHBP = base.Columns["HBP"];
+                this.columnSF = base.Columns["SF"];
+                this.columnOPS = base.Columns["OPS"];
+                this.columnsalary = base.Columns["salary"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnnameFirst = new global::System.Data.DataColumn("nameFirst", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnameFirst);
+                this.columnnameLast = new global::System.Data.DataColumn("nameLast", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnameLast);
+                this.columnplayerID = new global::System.Data.DataColumn("playerID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnplayerID);
+                this.columnSingles = new global::System.Data.DataColumn("Singles", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSingles);
+                this.column2B = new global::System.Data.DataColumn("2B", typeof(short), null, global::System.Data.MappingType.Element);
+                this.column2B.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "column2B");
+                this.column2B.ExtendedProperties.Add("Generator_UserColumnName", "2B");
+                base.Columns.Add(this.column2B);
+                this.column3B = new global::System.Data.DataColumn("3B", typeof(short), null, global::System.Data.MappingType.Element);
+                this.column3B.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "column3B");
+                this.column3B.ExtendedProperties.Add("Generator_UserColumnName", "3B");
+                base.Columns.Add(this.column3B);
+                this.columnHR = new global::System.Data.DataColumn("HR", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHR);
+                this.columnSlugging = new global::System.Data.DataColumn("Slugging", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSlugging);
+                this.columnTB = new global::System.Data.DataColumn("TB", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTB);
+                this.columnAB = new global::System.Data.DataColumn("AB", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAB);
+                this.columnOBP = new global::System.Data.DataColumn("OBP", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOBP);
+                this.columnBB = new global::System.Data.DataColumn("BB", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBB);
+                this.columnHBP = new global::System.Data.DataColumn("HBP", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHBP);
+                this.columnSF = new global::System.Data.DataColumn("SF", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSF);
+                this.columnOPS = new global::System.Data.DataColumn("OPS", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPS);
+                this.columnsalary = new global::System.Data.DataColumn("salary", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsalary);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Get_Available_PlayersRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Get_Available_PlayersRow);
+            }
         }
     }
 }

@@ -304,16 +304,7 @@ namespace BaseballSimulationV2 {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class LEAGUE_HEADERSRow : global::System.Data.DataRow {
-            
-            private LEAGUE_HEADERSDataTable tableLEAGUE_HEADERS;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal LEAGUE_HEADERSRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tableLEAGUE_HEADERS = ((LEAGUE_HEADERSDataTable)(this.Table));
-            }
+        public partial class LEAGUE_HEADERSRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string lgID {

@@ -1,6 +1,14 @@
 namespace BaseballSimulationV2 {
     public partial class BaseballDataSet : global::System.Data.DataSet {
         public partial class TeamsRow : global::System.Data.DataRow {
+            
+            private TeamsDataTable tableTeams;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TeamsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTeams = ((TeamsDataTable)(this.Table));
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short Rank {

@@ -2,13 +2,6 @@ namespace BaseballSimulationV2 {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BaseballDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class BaseballDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -17,6 +10,193 @@ namespace BaseballSimulationV2 {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class MasterDataTable : global::System.Data.TypedTableBase<MasterRow> {
+            
+            private global::System.Data.DataColumn columnlahmanID;
+            
+            private global::System.Data.DataColumn columnplayerID;
+            
+            private global::System.Data.DataColumn columnmanagerID;
+            
+            private global::System.Data.DataColumn columnhofID;
+            
+            private global::System.Data.DataColumn columnbirthYear;
+            
+            private global::System.Data.DataColumn columnbirthMonth;
+            
+            private global::System.Data.DataColumn columnbirthDay;
+            
+            private global::System.Data.DataColumn columnbirthCountry;
+            
+            private global::System.Data.DataColumn columnbirthState;
+            
+            private global::System.Data.DataColumn columnbirthCity;
+            
+            private global::System.Data.DataColumn columndeathYear;
+            
+            private global::System.Data.DataColumn columndeathMonth;
+            
+            private global::System.Data.DataColumn columndeathDay;
+            
+            private global::System.Data.DataColumn columndeathCountry;
+            
+            private global::System.Data.DataColumn columndeathState;
+            
+            private global::System.Data.DataColumn columndeathCity;
+            
+            private global::System.Data.DataColumn columnnameFirst;
+            
+            private global::System.Data.DataColumn columnnameLast;
+            
+            private global::System.Data.DataColumn columnnameNote;
+            
+            private global::System.Data.DataColumn columnnameGiven;
+            
+            private global::System.Data.DataColumn columnnameNick;
+            
+            private global::System.Data.DataColumn columnweight;
+            
+            private global::System.Data.DataColumn columnheight;
+            
+            private global::System.Data.DataColumn columnbats;
+            
+            private global::System.Data.DataColumn columnthrows;
+            
+            private global::System.Data.DataColumn columndebut;
+            
+            private global::System.Data.DataColumn columnfinalGame;
+            
+            private global::System.Data.DataColumn columncollege;
+            
+            private global::System.Data.DataColumn columnlahman40ID;
+            
+            private global::System.Data.DataColumn columnlahman45ID;
+            
+            private global::System.Data.DataColumn columnretroID;
+            
+            private global::System.Data.DataColumn columnholtzID;
+            
+            private global::System.Data.DataColumn columnbbrefID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public MasterDataTable() {
+                this.TableName = "Master";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn lahmanIDColumn {
+                get {
+                    return this.columnlahmanID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn playerIDColumn {
+                get {
+                    return this.columnplayerID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn managerIDColumn {
+                get {
+                    return this.columnmanagerID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn hofIDColumn {
+                get {
+                    return this.columnhofID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn birthYearColumn {
+                get {
+                    return this.columnbirthYear;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn birthMonthColumn {
+                get {
+                    return this.columnbirthMonth;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn birthDayColumn {
+                get {
+                    return this.columnbirthDay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn birthCountryColumn {
+                get {
+                    return this.columnbirthCountry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn birthStateColumn {
+                get {
+                    return this.columnbirthState;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn birthCityColumn {
+                get {
+                    return this.columnbirthCity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deathYearColumn {
+                get {
+                    return this.columndeathYear;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deathMonthColumn {
+                get {
+                    return this.columndeathMonth;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deathDayColumn {
+                get {
+                    return this.columndeathDay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deathCountryColumn {
+                get {
+                    return this.columndeathCountry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deathStateColumn {
+                get {
+                    return this.columndeathState;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn deathCityColumn {
+                get {
+                    return this.columndeathCity;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn nameFirstColumn {
                 get {
@@ -798,6 +978,117 @@ namespace BaseballSimulationV2 {
             public event PitchingRowChangeEventHandler PitchingRowChanging;
             
             public event PitchingRowChangeEventHandler PitchingRowChanged;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnplayerID = base.Columns["playerID"];
+                this.columnyearID = base.Columns["yearID"];
+                this.columnstint = base.Columns["stint"];
+                this.columnteamID = base.Columns["teamID"];
+                this.columnlgID = base.Columns["lgID"];
+                this.columnW = base.Columns["W"];
+                this.columnL = base.Columns["L"];
+                this.columnG = base.Columns["G"];
+                this.columnGS = base.Columns["GS"];
+                this.columnCG = base.Columns["CG"];
+                this.columnSHO = base.Columns["SHO"];
+                this.columnSV = base.Columns["SV"];
+                this.columnIPouts = base.Columns["IPouts"];
+                this.columnH = base.Columns["H"];
+                this.columnER = base.Columns["ER"];
+                this.columnHR = base.Columns["HR"];
+                this.columnBB = base.Columns["BB"];
+                this.columnSO = base.Columns["SO"];
+                this.columnBAOpp = base.Columns["BAOpp"];
+                this.columnERA = base.Columns["ERA"];
+                this.columnIBB = base.Columns["IBB"];
+                this.columnWP = base.Columns["WP"];
+                this.columnHBP = base.Columns["HBP"];
+                this.columnBK = base.Columns["BK"];
+                this.columnBFP = base.Columns["BFP"];
+                this.columnGF = base.Columns["GF"];
+                this.columnR = base.Columns["R"];
+                this.columnSH = base.Columns["SH"];
+                this.columnSF = base.Columns["SF"];
+                this.columnGIDP = base.Columns["GIDP"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnplayerID = new global::System.Data.DataColumn("playerID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnplayerID);
+                this.columnyearID = new global::System.Data.DataColumn("yearID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnyearID);
+                this.columnstint = new global::System.Data.DataColumn("stint", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstint);
+                this.columnteamID = new global::System.Data.DataColumn("teamID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnteamID);
+                this.columnlgID = new global::System.Data.DataColumn("lgID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlgID);
+                this.columnW = new global::System.Data.DataColumn("W", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW);
+                this.columnL = new global::System.Data.DataColumn("L", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnL);
+                this.columnG = new global::System.Data.DataColumn("G", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnG);
+                this.columnGS = new global::System.Data.DataColumn("GS", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGS);
+                this.columnCG = new global::System.Data.DataColumn("CG", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCG);
+                this.columnSHO = new global::System.Data.DataColumn("SHO", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSHO);
+                this.columnSV = new global::System.Data.DataColumn("SV", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSV);
+                this.columnIPouts = new global::System.Data.DataColumn("IPouts", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIPouts);
+                this.columnH = new global::System.Data.DataColumn("H", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnH);
+                this.columnER = new global::System.Data.DataColumn("ER", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnER);
+                this.columnHR = new global::System.Data.DataColumn("HR", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHR);
+                this.columnBB = new global::System.Data.DataColumn("BB", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBB);
+                this.columnSO = new global::System.Data.DataColumn("SO", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSO);
+                this.columnBAOpp = new global::System.Data.DataColumn("BAOpp", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAOpp);
+                this.columnERA = new global::System.Data.DataColumn("ERA", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnERA);
+                this.columnIBB = new global::System.Data.DataColumn("IBB", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIBB);
+                this.columnWP = new global::System.Data.DataColumn("WP", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWP);
+                this.columnHBP = new global::System.Data.DataColumn("HBP", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHBP);
+                this.columnBK = new global::System.Data.DataColumn("BK", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBK);
+                this.columnBFP = new global::System.Data.DataColumn("BFP", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBFP);
+                this.columnGF = new global::System.Data.DataColumn("GF", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGF);
+                this.columnR = new global::System.Data.DataColumn("R", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnR);
+                this.columnSH = new global::System.Data.DataColumn("SH", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSH);
+                this.columnSF = new global::System.Data.DataColumn("SF", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSF);
+                this.columnGIDP = new global::System.Data.DataColumn("GIDP", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGIDP);
+                this.columnplayerID.AllowDBNull = false;
+                this.columnyearID.AllowDBNull = false;
+                this.columnstint.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PitchingRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PitchingRow);
+            }
         }
     }
 }

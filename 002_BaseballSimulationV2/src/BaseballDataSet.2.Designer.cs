@@ -754,6 +754,11 @@ namespace BaseballSimulationV2 {
             public bool IsPITCHER_DRAFT_OPTIONNull() {
                 return this.IsNull(this.tableTEAM_HEADERS.PITCHER_DRAFT_OPTIONColumn);
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPITCHER_DRAFT_OPTIONNull() {
+                this[this.tableTEAM_HEADERS.PITCHER_DRAFT_OPTIONColumn] = global::System.Convert.DBNull;
+            }
         }
     }
 }

@@ -599,7 +599,7 @@ namespace BaseballSimulationV2
         }
 
         [System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class LEAGUE_HEADERSRow : System.Data.DataRow
+        public partial class LEAGUE_HEADERSRow : System.Data.DataRow
         {
             private LEAGUE_HEADERSDataTable tableLEAGUE_HEADERS;
 

@@ -7,6 +7,64 @@ namespace BaseballSimulationV2 {
         
         public partial class LEAGUE_DETAILSDataTable : global::System.Data.TypedTableBase<LEAGUE_DETAILSRow> {
             
+            private global::System.Data.DataColumn columnLEAGUE_ID;
+            
+            private global::System.Data.DataColumn columnSEASON_ID;
+            
+            private global::System.Data.DataColumn columnSINGLES_WEIGHT;
+            
+            private global::System.Data.DataColumn columnDOUBLES_WEIGHT;
+            
+            private global::System.Data.DataColumn columnTRIPLES_WEIGHT;
+            
+            private global::System.Data.DataColumn columnHOME_RUNS_WEIGHT;
+            
+            private global::System.Data.DataColumn columnAT_BATS_WEIGHT;
+            
+            private global::System.Data.DataColumn columnH_WALKS_WEIGHT;
+            
+            private global::System.Data.DataColumn columnHIT_BY_PITCH_WEIGHT;
+            
+            private global::System.Data.DataColumn columnSACRIFICE_FLY_WEIGHT;
+            
+            private global::System.Data.DataColumn columnH_SALARY_WEIGHT;
+            
+            private global::System.Data.DataColumn columnERA_WEIGHT;
+            
+            private global::System.Data.DataColumn columnP_HITS_WEIGHT;
+            
+            private global::System.Data.DataColumn columnP_WALKS_WEIGHT;
+            
+            private global::System.Data.DataColumn columnINNINGS_PITCHED_WEIGHT;
+            
+            private global::System.Data.DataColumn columnP_SALARY_WEIGHT;
+            
+            private global::System.Data.DataColumn columnWHIP_WEIGHT;
+            
+            private global::System.Data.DataColumn columnSLUGGING_WEIGHT;
+            
+            private global::System.Data.DataColumn columnOBP_WEIGHT;
+            
+            private global::System.Data.DataColumn columnOPS_WEIGHT;
+            
+            private global::System.Data.DataColumn columnBATTING_AVERAGE_WEIGHT;
+            
+            private LEAGUE_DETAILSRowChangeEventHandler ah;
+            
+            private LEAGUE_DETAILSRowChangeEventHandler ai;
+            
+            private LEAGUE_DETAILSRowChangeEventHandler aj;
+            
+            private LEAGUE_DETAILSRowChangeEventHandler ak;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public LEAGUE_DETAILSDataTable() {
+                this.TableName = "LEAGUE_DETAILS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected LEAGUE_DETAILSDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
@@ -559,6 +617,36 @@ namespace BaseballSimulationV2 {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddARCHIVE_TEAM_BATTERSRow(ARCHIVE_TEAM_BATTERSRow row) {
                 this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnLEAGUE_ID = base.Columns["LEAGUE_ID"];
+                this.columnSEASON_ID = base.Columns["SEASON_ID"];
+                this.columnTEAM_ID = base.Columns["TEAM_ID"];
+                this.columnPLAYER_ID = base.Columns["PLAYER_ID"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnLEAGUE_ID = new global::System.Data.DataColumn("LEAGUE_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLEAGUE_ID);
+                this.columnSEASON_ID = new global::System.Data.DataColumn("SEASON_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSEASON_ID);
+                this.columnTEAM_ID = new global::System.Data.DataColumn("TEAM_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTEAM_ID);
+                this.columnPLAYER_ID = new global::System.Data.DataColumn("PLAYER_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPLAYER_ID);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ARCHIVE_TEAM_BATTERSRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ARCHIVE_TEAM_BATTERSRow);
             }
         }
     }

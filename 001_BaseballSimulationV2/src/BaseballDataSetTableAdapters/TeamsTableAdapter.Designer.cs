@@ -2,6 +2,98 @@ namespace BaseballSimulationV2.BaseballDataSetTableAdapters {
     
     public partial class TeamsTableAdapter : global::System.ComponentModel.Component {
 
+        private global::Mono.Data.Sqlite.SqliteDataAdapter _adapter;
+        
+        private global::Mono.Data.Sqlite.SqliteConnection _connection;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::Mono.Data.Sqlite.SqliteDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::Mono.Data.Sqlite.SqliteConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::Mono.Data.Sqlite.SqliteConnection();
+            this._connection.ConnectionString = global::BaseballSimulationV2.Properties.Settings.Default.BaseballDataConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::Mono.Data.Sqlite.SqliteDataAdapter();
+            this._adapter.InsertCommand = new global::Mono.Data.Sqlite.SqliteCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO Teams ([yearID], [lgID], [teamID], [franchID], [divID], [Rank], [G], [Ghome], [W], [L], [DivWin], [WCWin], [LgWin], [WSWin], [R], [AB], [H], [2B], [3B], [HR], [BB], [SO], [SB], [CS], [HBP], [SF], [RA], [ER], [ERA], [CG], [SHO], [SV], [IPouts], [HA], [HRA], [BBA], [SOA], [E], [DP], [FP], [name], [park], [attendance], [BPF], [PPF], [teamIDBR], [teamIDlahman45], [teamIDretro], [totalRevenue], [population], [shareMetro], [perCapIncome], [CPI]) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("yearID", global::System.Data.DbType.Int16, 0, "yearID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("lgID", global::System.Data.DbType.String, 0, "lgID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("teamID", global::System.Data.DbType.String, 0, "teamID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("franchID", global::System.Data.DbType.String, 0, "franchID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("divID", global::System.Data.DbType.String, 0, "divID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Rank", global::System.Data.DbType.Int16, 0, "Rank"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("G", global::System.Data.DbType.Int16, 0, "G"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("Ghome", global::System.Data.DbType.Int16, 0, "Ghome"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("W", global::System.Data.DbType.Int16, 0, "W"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("L", global::System.Data.DbType.Int16, 0, "L"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("DivWin", global::System.Data.DbType.String, 0, "DivWin"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("WCWin", global::System.Data.DbType.String, 0, "WCWin"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("LgWin", global::System.Data.DbType.String, 0, "LgWin"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("WSWin", global::System.Data.DbType.String, 0, "WSWin"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("R", global::System.Data.DbType.Int16, 0, "R"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("AB", global::System.Data.DbType.Int16, 0, "AB"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("H", global::System.Data.DbType.Int16, 0, "H"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("2B", global::System.Data.DbType.Int16, 0, "2B"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("3B", global::System.Data.DbType.Int16, 0, "3B"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("HR", global::System.Data.DbType.Int16, 0, "HR"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("BB", global::System.Data.DbType.Int16, 0, "BB"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("SO", global::System.Data.DbType.Int16, 0, "SO"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("SB", global::System.Data.DbType.Int16, 0, "SB"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("CS", global::System.Data.DbType.Int16, 0, "CS"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("HBP", global::System.Data.DbType.Int16, 0, "HBP"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("SF", global::System.Data.DbType.Int16, 0, "SF"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("RA", global::System.Data.DbType.Int16, 0, "RA"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ER", global::System.Data.DbType.Int16, 0, "ER"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("ERA", global::System.Data.DbType.Double, 0, "ERA"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("CG", global::System.Data.DbType.Int16, 0, "CG"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("SHO", global::System.Data.DbType.Int16, 0, "SHO"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("SV", global::System.Data.DbType.Int16, 0, "SV"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("IPouts", global::System.Data.DbType.Int16, 0, "IPouts"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("HA", global::System.Data.DbType.Int16, 0, "HA"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("HRA", global::System.Data.DbType.Int16, 0, "HRA"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("BBA", global::System.Data.DbType.Int16, 0, "BBA"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("SOA", global::System.Data.DbType.Int16, 0, "SOA"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("E", global::System.Data.DbType.Int16, 0, "E"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("DP", global::System.Data.DbType.Int16, 0, "DP"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("FP", global::System.Data.DbType.Double, 0, "FP"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("name", global::System.Data.DbType.String, 0, "name"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("park", global::System.Data.DbType.String, 0, "park"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("attendance", global::System.Data.DbType.Int32, 0, "attendance"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("BPF", global::System.Data.DbType.Int16, 0, "BPF"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("PPF", global::System.Data.DbType.Int16, 0, "PPF"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("teamIDBR", global::System.Data.DbType.String, 0, "teamIDBR"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("teamIDlahman45", global::System.Data.DbType.String, 0, "teamIDlahman45"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("teamIDretro", global::System.Data.DbType.String, 0, "teamIDretro"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("totalRevenue", global::System.Data.DbType.Decimal, 0, "totalRevenue"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("population", global::System.Data.DbType.Int32, 0, "population"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("shareMetro", global::System.Data.DbType.Int32, 0, "shareMetro"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("perCapIncome", global::System.Data.DbType.Int32, 0, "perCapIncome"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("CPI", global::System.Data.DbType.Decimal, 0, "CPI"));
+        }
+
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
 		[global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]
