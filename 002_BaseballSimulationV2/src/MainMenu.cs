@@ -119,7 +119,7 @@ namespace BaseballSimulationV2
                     Convert.ToDouble(pitchersAdapt.getSDWalks()));
             // Pitcher Hits Allowed Total Score
             hitsallowed = currDetailsRow.P_HITS_WEIGHT * getNormalRandom(
-                    Convert.ToDouble(currPitchAdapt.getAvgWalksAllowed(lgID, teamID)),
+                    Convert.ToDouble(currPitchAdapt.getAvgHitsAllowed(lgID, teamID)),
                     Convert.ToDouble(pitchersAdapt.getSDHits()));
             // WHIP Total Score
             whip = currDetailsRow.WHIP_WEIGHT * getNormalRandom(

@@ -85,27 +85,27 @@ namespace BaseballSimulationV2.BaseballDataSetTableAdapters {
             this._commandCollection[3].Parameters.Add(new global::Mono.Data.Sqlite.SqliteParameter("@avail", global::System.Data.DbType.Double, 0, "avail"));
             this._commandCollection[4] = new global::Mono.Data.Sqlite.SqliteCommand();
             this._commandCollection[4].Connection = this.Connection;
-            this._commandCollection[4].CommandText = "SELECT SQRT((SUM(p.SALARY * p.SALARY) - SUM(p.SALARY) * SUM(p.SALARY) / COUNT(*)) / (COUNT(*) - 1)) FROM PITCHERS_MASTER p";
+            this._commandCollection[4].CommandText = "SELECT SQRT((1.0 * SUM(p.SALARY * p.SALARY) - 1.0 * SUM(p.SALARY) * SUM(p.SALARY) / COUNT(*)) / (COUNT(*) - 1)) FROM PITCHERS_MASTER p";
             this._commandCollection[4].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[5] = new global::Mono.Data.Sqlite.SqliteCommand();
             this._commandCollection[5].Connection = this.Connection;
-            this._commandCollection[5].CommandText = "SELECT SQRT((SUM(p.WALKS * p.WALKS) - SUM(p.WALKS) * SUM(p.WALKS) / COUNT(*)) / (COUNT(*) - 1)) FROM PITCHERS_MASTER p";
+            this._commandCollection[5].CommandText = "SELECT SQRT((1.0 * SUM(p.WALKS * p.WALKS) - 1.0 * SUM(p.WALKS) * SUM(p.WALKS) / COUNT(*)) / (COUNT(*) - 1)) FROM PITCHERS_MASTER p";
             this._commandCollection[5].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[6] = new global::Mono.Data.Sqlite.SqliteCommand();
             this._commandCollection[6].Connection = this.Connection;
-            this._commandCollection[6].CommandText = "SELECT SQRT((SUM(p.HITS * p.HITS) - SUM(p.HITS) * SUM(p.HITS) / COUNT(*)) / (COUNT(*) - 1)) FROM PITCHERS_MASTER p";
+            this._commandCollection[6].CommandText = "SELECT SQRT((1.0 * SUM(p.HITS * p.HITS) - 1.0 * SUM(p.HITS) * SUM(p.HITS) / COUNT(*)) / (COUNT(*) - 1)) FROM PITCHERS_MASTER p";
             this._commandCollection[6].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[7] = new global::Mono.Data.Sqlite.SqliteCommand();
             this._commandCollection[7].Connection = this.Connection;
-            this._commandCollection[7].CommandText = "SELECT SQRT((SUM(((p.WALKS + p.HITS) / p.INNINGS_PITCHED) * ((p.WALKS + p.HITS) / p.INNINGS_PITCHED)) - SUM(((p.WALKS + p.HITS) / p.INNINGS_PITCHED)) * SUM(((p.WALKS + p.HITS) / p.INNINGS_PITCHED)) / COUNT(*)) / (COUNT(*) - 1)) FROM PITCHERS_MASTER p";
+            this._commandCollection[7].CommandText = "SELECT SQRT((1.0 * SUM(((p.WALKS + p.HITS) / p.INNINGS_PITCHED) * ((p.WALKS + p.HITS) / p.INNINGS_PITCHED)) - 1.0 * SUM(((p.WALKS + p.HITS) / p.INNINGS_PITCHED)) * SUM(((p.WALKS + p.HITS) / p.INNINGS_PITCHED)) / COUNT(*)) / (COUNT(*) - 1)) FROM PITCHERS_MASTER p";
             this._commandCollection[7].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[8] = new global::Mono.Data.Sqlite.SqliteCommand();
             this._commandCollection[8].Connection = this.Connection;
-            this._commandCollection[8].CommandText = "SELECT SQRT((SUM(p.INNINGS_PITCHED * p.INNINGS_PITCHED) - SUM(p.INNINGS_PITCHED) * SUM(p.INNINGS_PITCHED) / COUNT(*)) / (COUNT(*) - 1)) FROM PITCHERS_MASTER p";
+            this._commandCollection[8].CommandText = "SELECT SQRT((1.0 * SUM(p.INNINGS_PITCHED * p.INNINGS_PITCHED) - 1.0 * SUM(p.INNINGS_PITCHED) * SUM(p.INNINGS_PITCHED) / COUNT(*)) / (COUNT(*) - 1)) FROM PITCHERS_MASTER p";
             this._commandCollection[8].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[9] = new global::Mono.Data.Sqlite.SqliteCommand();
             this._commandCollection[9].Connection = this.Connection;
-            this._commandCollection[9].CommandText = "SELECT SQRT((SUM(p.ERA * p.ERA) - SUM(p.ERA) * SUM(p.ERA) / COUNT(*)) / (COUNT(*) - 1)) FROM PITCHERS_MASTER p";
+            this._commandCollection[9].CommandText = "SELECT SQRT((1.0 * SUM(p.ERA * p.ERA) - 1.0 * SUM(p.ERA) * SUM(p.ERA) / COUNT(*)) / (COUNT(*) - 1)) FROM PITCHERS_MASTER p";
             this._commandCollection[9].CommandType = global::System.Data.CommandType.Text;
         }
         
