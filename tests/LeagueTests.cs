@@ -7,13 +7,23 @@ namespace BaseballSimulationV2.Tests
     public class LeagueTests : Ui
     {
         [Fact]
-        public void StartListsTheUsersLeagues()
+        public void StartListsTheSystemUsersLeagues()
         {
-            NewLeague("Mine");
+            Exec("INSERT INTO LEAGUE_HEADERS (USERNAME, LEAGUE_NAME, NUMBER_OF_HITTERS, NUMBER_OF_PITCHERS) VALUES ('" + System.Environment.UserName + "', 'Mine', 9, 5)");
             Exec("INSERT INTO LEAGUE_HEADERS (USERNAME, LEAGUE_NAME, NUMBER_OF_HITTERS, NUMBER_OF_PITCHERS) VALUES ('someone else', 'Theirs', 9, 5)");
-            var form = new selectLeagueForm("tester");
-            form.Show();
-            Assert.Equal(new object[] { "Mine" }, Get<ListBox>(form, "availLeagues").Items.Cast<object>().ToArray());
+            object[] listed = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<selectLeagueForm>().FirstOrDefault();
+                if (form == null) return;
+                listed = Get<ListBox>(form, "availLeagues").Items.Cast<object>().ToArray();
+                form.Close();
+            };
+            timer.Start();
+            typeof(selectLeagueForm).Assembly.GetType("BaseballSimulationV2.Program").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            timer.Dispose();
+            Assert.Equal(new object[] { "Mine" }, listed);
         }
 
         [Fact]
