@@ -36,6 +36,11 @@ namespace BaseballSimulationV2.Tests
             Assert.Equal(18, Count("SELECT COUNT(*) FROM LEAGUE_SCHEDULE WHERE LEAGUE_ID = " + lgID));
             Assert.Equal(3, Count("SELECT COUNT(DISTINCT ROUND) FROM LEAGUE_SCHEDULE"));
             Assert.Equal(0, Count("SELECT COUNT(*) FROM (SELECT ROUND, MIN(HOME_TEAM_ID, AWAY_TEAM_ID) a, MAX(HOME_TEAM_ID, AWAY_TEAM_ID) b FROM LEAGUE_SCHEDULE GROUP BY ROUND, a, b HAVING COUNT(*) > 1 OR a = b)"));
+
+            // a second league of the same name gets its own weights and schedule
+            int second = NewLeague("Big", teams: 2, rounds: 1);
+            Assert.Equal("1|18|2|1", Exec("SELECT GROUP_CONCAT(LEAGUE_ID || '|' || n, '|') FROM (SELECT LEAGUE_ID, COUNT(*) n FROM LEAGUE_SCHEDULE GROUP BY LEAGUE_ID ORDER BY LEAGUE_ID)"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM LEAGUE_DETAILS WHERE LEAGUE_ID = " + second));
         }
 
         [Fact]

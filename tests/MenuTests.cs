@@ -22,7 +22,10 @@ namespace BaseballSimulationV2.Tests
         public void DraftAddsTheBatterThenEachComputerTeamTakesTheMostDoublesItCanAfford()
         {
             int lgID = NewLeague(teams: 3, cap: 10000000);
+            Exec("INSERT INTO CURRENT_TEAM_HITTERS VALUES (" + lgID + ", 1, 'b001')");
             var draft = OpenDraft(lgID);
+            // the earlier draft's players are cleared, and the lists show it
+            Assert.Empty(Get<ListView>(draft, "displayCurrentBatters").Items);
             Assert.Equal(48, Get<ListView>(draft, "displayAvailBatters").Items.Count);
             Assert.Equal("PLAYER_ID", Get<ListView>(draft, "displayAvailBatters").Columns[2].Text);
             Select(Get<ListView>(draft, "displayAvailBatters"), "b003");
@@ -50,6 +53,18 @@ namespace BaseballSimulationV2.Tests
         }
 
         [Fact]
+        public void DraftPassesOverAComputerTeamThatCanAffordNoOne()
+        {
+            int lgID = NewLeague(teams: 3, cap: 10000000);
+            var draft = OpenDraft(lgID);
+            Exec("INSERT INTO BATTERS_MASTER VALUES ('Big', 'Contract', 'x1', 1, 1, 1, 1, 10, 1, 1, 1, 9900000)");
+            Exec("INSERT INTO CURRENT_TEAM_HITTERS VALUES (" + lgID + ", 2, 'x1')");
+            Select(Get<ListView>(draft, "displayAvailBatters"), "b003");
+            Click(draft, "addBatter_Click");
+            Assert.Equal("1|1|1", Exec("SELECT GROUP_CONCAT(n, '|') FROM (SELECT COUNT(*) n FROM CURRENT_TEAM_HITTERS GROUP BY TEAM_ID ORDER BY TEAM_ID)"));
+        }
+
+        [Fact]
         public void DraftOpensThePitchersOnceTheHittersAreFull()
         {
             int lgID = NewLeague(teams: 2, hitters: 2, pitchers: 1);
@@ -72,9 +87,10 @@ namespace BaseballSimulationV2.Tests
         public void WeightsShowSaveResetAndCancel()
         {
             int lgID = NewLeague();
-            Exec("UPDATE LEAGUE_DETAILS SET SINGLES_WEIGHT = 0.5, OPS_WEIGHT = 0.4, ERA_WEIGHT = -0.2");
+            Exec("UPDATE LEAGUE_DETAILS SET SINGLES_WEIGHT = 0.5, OPS_WEIGHT = 0.4, ERA_WEIGHT = -0.2, H_SALARY_WEIGHT = 0.5");
             var form = new setStatDetails(lgID, 1);
             Assert.Equal(50, Get<TrackBar>(form, "singlesSlider").Value);
+            Assert.Equal(50, Get<TrackBar>(form, "bSalSlider").Value);
             Assert.Equal(20, Get<TrackBar>(form, "opsSlider").Value);
             Assert.Equal(-10, Get<TrackBar>(form, "eraSlider").Value);
             Assert.Equal("0.5", Get<TextBox>(form, "singlesVal").Text);
@@ -141,8 +157,9 @@ namespace BaseballSimulationV2.Tests
             var menu = new mainMenu(lgID);
             Click(menu, "advanceSeason_Click");
             Assert.Equal(2, Count("SELECT CURRENT_SEASON FROM LEAGUE_HEADERS"));
-            Assert.Equal("1 b001|1 b002|2 b003", Exec("SELECT GROUP_CONCAT(TEAM_ID || ' ' || PLAYER_ID, '|') FROM (SELECT * FROM ARCHIVE_TEAM_BATTERS ORDER BY TEAM_ID, PLAYER_ID)"));
-            Assert.Equal(2, Count("SELECT COUNT(*) FROM ARCHIVE_TEAM_PITCHERS WHERE LEAGUE_ID = " + lgID));
+            // archived under the season just completed
+            Assert.Equal("1 b001|1 b002|2 b003", Exec("SELECT GROUP_CONCAT(TEAM_ID || ' ' || PLAYER_ID, '|') FROM (SELECT * FROM ARCHIVE_TEAM_BATTERS WHERE SEASON_ID = 1 ORDER BY TEAM_ID, PLAYER_ID)"));
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM ARCHIVE_TEAM_PITCHERS WHERE LEAGUE_ID = " + lgID + " AND SEASON_ID = 1"));
             Assert.Equal("0.75 -0.5", Exec("SELECT SINGLES_WEIGHT || ' ' || WHIP_WEIGHT FROM LEAGUE_DETAILS WHERE SEASON_ID = 2"));
         }
     }

@@ -34,6 +34,8 @@ namespace BaseballSimulationV2.Tests
             });
             // one createTeam for each of the two teams not yet set up, then the main menu
             Assert.Equal(new[] { "createTeam", "createTeam", "mainMenu" }, opened);
+            // closing the main menu brings the league list back
+            Assert.True(form.Visible);
             Assert.Equal("1 Mine|2 Computer 1|3 Computer 2", Exec("SELECT GROUP_CONCAT(TEAM_ID || ' ' || TEAM_NAME, '|') FROM (SELECT * FROM TEAM_HEADERS ORDER BY TEAM_ID)"));
         }
 

@@ -21,6 +21,7 @@ namespace BaseballSimulationV2
             draftScreen leagueDraftScreen = new draftScreen(lgID);
             this.Hide();
             leagueDraftScreen.ShowDialog();
+            leagueDraftScreen.Dispose();
             this.Show();
         }
         #endregion
@@ -149,7 +150,8 @@ namespace BaseballSimulationV2
         private double getNormalRandom(double mean, double stdDev)
         {
             double valueBetween0and1 = Convert.ToDouble(rng.Next(1, 100)) / 100.0;
-            double randomValue = mean + stdDev * ((Math.Sqrt(-2.0 * Math.Log(valueBetween0and1))) * Math.Cos(6.28 * (valueBetween0and1)));
+            double secondValueBetween0and1 = Convert.ToDouble(rng.Next(1, 100)) / 100.0;
+            double randomValue = mean + stdDev * ((Math.Sqrt(-2.0 * Math.Log(valueBetween0and1))) * Math.Cos(6.28 * (secondValueBetween0and1)));
             // Sets randomValue (if it ends up at negatives) to '0'.
             if (randomValue <= 0)
             {
@@ -165,6 +167,7 @@ namespace BaseballSimulationV2
             setStatDetails editDetails = new setStatDetails(lgID, seasonID);
             this.Hide();
             editDetails.ShowDialog();
+            editDetails.Dispose();
             this.Show();
         }
         #endregion
@@ -176,11 +179,11 @@ namespace BaseballSimulationV2
 
             BaseballDataSet.CURRENT_TEAM_HITTERSDataTable currBatDataByLg = currBatAdapt.GetDataByLeague(lgID);
             foreach (BaseballDataSet.CURRENT_TEAM_HITTERSRow batRow in currBatDataByLg)
-                batArchAdapt.Insert((int)batRow["LEAGUE_ID"], seasonID - 1, (int)batRow["TEAM_ID"], batRow["PLAYER_ID"].ToString());
+                batArchAdapt.Insert((int)batRow["LEAGUE_ID"], seasonID, (int)batRow["TEAM_ID"], batRow["PLAYER_ID"].ToString());
 
             BaseballDataSet.CURRENT_TEAM_PITCHERSDataTable currPitchDataByLg = currPitchAdapt.GetDataByLeague(lgID);
             foreach (BaseballDataSet.CURRENT_TEAM_PITCHERSRow pitchRow in currPitchDataByLg)
-                pitchArchAdapt.Insert((int)pitchRow["LEAGUE_ID"], seasonID - 1, (int)pitchRow["TEAM_ID"], pitchRow["PLAYER_ID"].ToString());
+                pitchArchAdapt.Insert((int)pitchRow["LEAGUE_ID"], seasonID, (int)pitchRow["TEAM_ID"], pitchRow["PLAYER_ID"].ToString());
             ds.AcceptChanges();
             leagueAdapt.advanceSeason(lgID);
             ds.AcceptChanges();
@@ -215,6 +218,7 @@ namespace BaseballSimulationV2
             editTeam editTeams = new editTeam(lgID);
             this.Hide();
             editTeams.ShowDialog();
+            editTeams.Dispose();
             this.Show();
         }
         #endregion
@@ -225,6 +229,7 @@ namespace BaseballSimulationV2
             reports reportForm = new reports(lgID);
             this.Hide();
             reportForm.ShowDialog();
+            reportForm.Dispose();
             this.Show();
         }
         #endregion

@@ -160,7 +160,7 @@ namespace BaseballSimulationV2
             int numRounds = Convert.ToInt32(numRoundsBox.Text);
             leagueAdapt.Insert(username, leagueNameBox.Text, 1, numTeams, numRounds,
                 Convert.ToInt32(salaryCapBox.Text), Convert.ToInt32(numHittersBox.Text), Convert.ToInt32(numPitchersBox.Text));
-            int lgID = leagueAdapt.GetDataByUserLgName(username, leagueNameBox.Text).First().LEAGUE_ID;
+            int lgID = leagueAdapt.GetDataByUserLgName(username, leagueNameBox.Text).Last().LEAGUE_ID;
             detailsAdapt.insertDetails(lgID, 1, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m,
                 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m);
             for (int round = 1; round <= numRounds; round++)

@@ -87,6 +87,7 @@ namespace BaseballSimulationV2
             if (teamAdapt.getNumTeamsSetup(lgID) == null) teamID = 1;
             else teamID = Convert.ToInt32(teamAdapt.getNumTeamsSetup(lgID)) + 1;
             teamAdapt.Insert(lgID, teamID, teamNameBox.Text);
+            DialogResult = DialogResult.OK;
             Close();
         }
     }

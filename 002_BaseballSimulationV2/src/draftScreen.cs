@@ -356,7 +356,8 @@ namespace BaseballSimulationV2
             {
                 avail = getAvailSal(teamID);
                 name = (string)bm.getMaxDoubles(lgID, Convert.ToDecimal(avail));
-                ch.Insert(lgID, teamID, name);
+                if (name != null)
+                    ch.Insert(lgID, teamID, name);
                 ds.AcceptChanges();
             }
             if (numDrafted == numHitters)
@@ -382,7 +383,8 @@ namespace BaseballSimulationV2
             {
                 avail = getAvailSal(teamID);
                 name = (string)pm.getMinEra(lgID, Convert.ToDecimal(avail));
-                cp.Insert(lgID, teamID, name);
+                if (name != null)
+                    cp.Insert(lgID, teamID, name);
                 ds.AcceptChanges();
             }
             if (numDrafted == numPitchers)
@@ -402,6 +404,8 @@ namespace BaseballSimulationV2
             displayAvailPitchers.Enabled = false;
             displayCurrentPitchers.Enabled = false;
             addPitcher.Enabled = false;
+            loadBatterListViews();
+            loadPitcherListViews();
         }
     }
 }

@@ -116,6 +116,7 @@ namespace BaseballSimulationV2
             createLeague newLeague = new createLeague(username);
             this.Hide();
             newLeague.ShowDialog();
+            newLeague.Dispose();
             Show();
             selectLeagueForm_Load(this, null);
         }
@@ -142,11 +143,19 @@ namespace BaseballSimulationV2
                 {
                     createTeam ct = new createTeam(lgID);
                     this.Hide();
-                    ct.ShowDialog();
+                    DialogResult teamResult = ct.ShowDialog();
+                    ct.Dispose();
+                    if (teamResult != DialogResult.OK)
+                    {
+                        Show();
+                        return;
+                    }
                 }
                 mainMenu mm = new mainMenu(lgID);
                 this.Hide();
                 mm.ShowDialog();
+                mm.Dispose();
+                Show();
             }
         }
     }

@@ -761,7 +761,7 @@ namespace BaseballSimulationV2
             // bSalSlider
             // 
             this.bSalSlider.Location = new Point(597, 341);
-            this.bSalSlider.Maximum = 1;
+            this.bSalSlider.Maximum = 100;
             this.bSalSlider.Name = "bSalSlider";
             this.bSalSlider.Size = new Size(146, 45);
             this.bSalSlider.TabIndex = 45;
