@@ -83,9 +83,7 @@ namespace BaseballSimulationV2
                 MessageBox.Show("Please enter a team name!");
                 return;
             }
-            int teamID;
-            if (teamAdapt.getNumTeamsSetup(lgID) == null) teamID = 1;
-            else teamID = Convert.ToInt32(teamAdapt.getNumTeamsSetup(lgID)) + 1;
+            int teamID = Convert.ToInt32(teamAdapt.getNumTeamsSetup(lgID)) + 1;
             teamAdapt.Insert(lgID, teamID, teamNameBox.Text);
             DialogResult = DialogResult.OK;
             Close();
