@@ -1,5 +1,5 @@
 // Stand-in for Crystal Reports, which can't be had here.
-// Only the members that Report1.Designer.cs, Report2.Designer.cs and reports.cs use.
+// Only the members that TeamBattersBySeason.cs, GameResultsBySeason.cs and reports.cs use.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
